@@ -1,6 +1,7 @@
 using System;
 using ProtoBuf;
 using System.Collections.Generic;
+using PVPProtobuf;
 namespace PVPProtobuf_Token
 {
   /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using ProtoBuf;
-namespace PVPProtobuf_Token
+namespace PVPProtobuf
 {
   /// <summary>
   /// One custom_data entry. Duplicate keys are not merged, since each Pair is a separate list
