@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using PVPProtobuf;
 using Xunit;
 using static Wire;
@@ -14,6 +15,25 @@ public class RoomServerTests
     // 1.5 and 2.0 as little-endian IEEE doubles.
     const string OnePointFive = "000000000000F83F";
     const string Two = "0000000000000040";
+
+    // Fills the lists that the custom data messages share: updated Pair k, deleted "d", check Pair c,
+    // "n" not to exist. Broadcasts have no check lists.
+    static void FillLists(List<Pair> updated, List<string> deleted, List<Pair> check = null, List<string> notExist = null)
+    {
+        updated.Add(Pair("k", 1));
+        deleted.Add("d");
+        check?.Add(Pair("c", 2));
+        notExist?.Add("n");
+    }
+
+    static void AssertLists(List<Pair> updated, List<string> deleted, List<Pair> check = null, List<string> notExist = null)
+    {
+        Assert.Equal(new[] { "k=01" }, Pairs(updated));
+        Assert.Equal(new[] { "d" }, deleted);
+        if (check == null) return;
+        Assert.Equal(new[] { "c=02" }, Pairs(check));
+        Assert.Equal(new[] { "n" }, notExist);
+    }
 
     [Fact]
     public void RoomState_RoomInfo_WithMemberCustomDataRandomSequenceAndServerTimes()
@@ -79,73 +99,45 @@ public class RoomServerTests
     public void MemberCustomDataUpdate_RequestResponseAndBroadcast()
     {
         var request = new Room_UpdateMemberCustomData_Request { update_range = 1, command_id = 2 };
-        request.being_updated_data.Add(Pair("k", 1));
-        request.being_deleted_data.Add("d");
-        request.check_data.Add(Pair("c", 2));
-        request.check_data_not_exist.Add("n");
+        FillLists(request.being_updated_data, request.being_deleted_data, request.check_data, request.check_data_not_exist);
         var requestBack = RoundTrip(request, "08 01 10 02 1A 06" + PairK + "22 01 64 2A 06" + PairC + "32 01 6E");
         Assert.Equal((1, 2), (requestBack.update_range, requestBack.command_id));
-        Assert.Equal(new[] { "k=01" }, Pairs(requestBack.being_updated_data));
-        Assert.Equal(new[] { "d" }, requestBack.being_deleted_data);
-        Assert.Equal(new[] { "c=02" }, Pairs(requestBack.check_data));
-        Assert.Equal(new[] { "n" }, requestBack.check_data_not_exist);
+        AssertLists(requestBack.being_updated_data, requestBack.being_deleted_data, requestBack.check_data, requestBack.check_data_not_exist);
 
         var response = new Room_UpdateMemberCustomData_Response { command_id = 2, custom_data_number = 1, update_range = 3 };
-        response.updated_data.Add(Pair("k", 1));
-        response.deleted_data.Add("d");
-        response.check_data.Add(Pair("c", 2));
-        response.check_data_not_exist.Add("n");
+        FillLists(response.updated_data, response.deleted_data, response.check_data, response.check_data_not_exist);
         var responseBack = RoundTrip(response, "08 02 10 01 1A 06" + PairK + "22 01 64 2A 06" + PairC + "32 01 6E 38 03");
         Assert.Equal((2, 1u, 3), (responseBack.command_id, responseBack.custom_data_number, responseBack.update_range));
-        Assert.Equal(new[] { "k=01" }, Pairs(responseBack.updated_data));
-        Assert.Equal(new[] { "d" }, responseBack.deleted_data);
-        Assert.Equal(new[] { "c=02" }, Pairs(responseBack.check_data));
-        Assert.Equal(new[] { "n" }, responseBack.check_data_not_exist);
+        AssertLists(responseBack.updated_data, responseBack.deleted_data, responseBack.check_data, responseBack.check_data_not_exist);
 
         var broadcast = new Room_UpdateMemberCustomData_Broadcast { member_player_id = 9, command_id = 2, custom_data_number = 1, update_range = 3 };
-        broadcast.updated_data.Add(Pair("k", 1));
-        broadcast.deleted_data.Add("d");
+        FillLists(broadcast.updated_data, broadcast.deleted_data);
         var broadcastBack = RoundTrip(broadcast, "08 09 10 02 18 01 22 06" + PairK + "2A 01 64 30 03");
         Assert.Equal((9ul, 2, 1u, 3), (broadcastBack.member_player_id, broadcastBack.command_id, broadcastBack.custom_data_number, broadcastBack.update_range));
-        Assert.Equal(new[] { "k=01" }, Pairs(broadcastBack.updated_data));
-        Assert.Equal(new[] { "d" }, broadcastBack.deleted_data);
+        AssertLists(broadcastBack.updated_data, broadcastBack.deleted_data);
     }
 
     [Fact]
     public void RoomCustomDataUpdate_RequestResponseAndBroadcast()
     {
         var request = new Room_UpdateRoomCustomData_Request { update_range = 1, command_id = 2, update_server_time = 5 };
-        request.being_updated_data.Add(Pair("k", 1));
-        request.being_deleted_data.Add("d");
-        request.check_data.Add(Pair("c", 2));
-        request.check_data_not_exist.Add("n");
+        FillLists(request.being_updated_data, request.being_deleted_data, request.check_data, request.check_data_not_exist);
         var requestBack = RoundTrip(request, "08 01 10 02 1A 06" + PairK + "22 01 64 2A 06" + PairC + "32 01 6E 38 05");
         Assert.Equal((1, 2, 5), (requestBack.update_range, requestBack.command_id, requestBack.update_server_time));
-        Assert.Equal(new[] { "k=01" }, Pairs(requestBack.being_updated_data));
-        Assert.Equal(new[] { "d" }, requestBack.being_deleted_data);
-        Assert.Equal(new[] { "c=02" }, Pairs(requestBack.check_data));
-        Assert.Equal(new[] { "n" }, requestBack.check_data_not_exist);
+        AssertLists(requestBack.being_updated_data, requestBack.being_deleted_data, requestBack.check_data, requestBack.check_data_not_exist);
 
         var response = new Room_UpdateRoomCustomData_Response { command_id = 2, custom_data_number = 1, round_server_time = 1.5, server_time = 2, update_range = 3 };
-        response.updated_data.Add(Pair("k", 1));
-        response.deleted_data.Add("d");
-        response.check_data.Add(Pair("c", 2));
-        response.check_data_not_exist.Add("n");
+        FillLists(response.updated_data, response.deleted_data, response.check_data, response.check_data_not_exist);
         var responseBack = RoundTrip(response,
             "08 02 10 01 1A 06" + PairK + "22 01 64 2A 06" + PairC + "32 01 6E 39" + OnePointFive + "41" + Two + "48 03");
         Assert.Equal((2, 1u, 1.5, 2.0, 3), (responseBack.command_id, responseBack.custom_data_number, responseBack.round_server_time, responseBack.server_time, responseBack.update_range));
-        Assert.Equal(new[] { "k=01" }, Pairs(responseBack.updated_data));
-        Assert.Equal(new[] { "d" }, responseBack.deleted_data);
-        Assert.Equal(new[] { "c=02" }, Pairs(responseBack.check_data));
-        Assert.Equal(new[] { "n" }, responseBack.check_data_not_exist);
+        AssertLists(responseBack.updated_data, responseBack.deleted_data, responseBack.check_data, responseBack.check_data_not_exist);
 
         var broadcast = new Room_UpdateRoomCustomData_Broadcast { member_player_id = 9, command_id = 2, custom_data_number = 1, round_server_time = 1.5, server_time = 2, update_range = 3 };
-        broadcast.updated_data.Add(Pair("k", 1));
-        broadcast.deleted_data.Add("d");
+        FillLists(broadcast.updated_data, broadcast.deleted_data);
         var broadcastBack = RoundTrip(broadcast, "08 09 10 02 18 01 22 06" + PairK + "2A 01 64 31" + OnePointFive + "39" + Two + "40 03");
         Assert.Equal((9ul, 2, 1u, 1.5, 2.0, 3), (broadcastBack.member_player_id, broadcastBack.command_id, broadcastBack.custom_data_number, broadcastBack.round_server_time, broadcastBack.server_time, broadcastBack.update_range));
-        Assert.Equal(new[] { "k=01" }, Pairs(broadcastBack.updated_data));
-        Assert.Equal(new[] { "d" }, broadcastBack.deleted_data);
+        AssertLists(broadcastBack.updated_data, broadcastBack.deleted_data);
     }
 
     [Fact]
