@@ -20,8 +20,8 @@ namespace PVPProtobuf
     
         private string _room_id;
         /// <summary>
-        /// IsRequired means protobuf-net always writes this field, and a message arriving without
-        /// it fails to deserialize. A null string here cannot be written as a required value.
+        /// IsRequired means protobuf-net always writes this field, but a message arriving without
+        /// it still deserializes, leaving it null. A null string here is not written at all.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"room_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
         internal string room_id

@@ -25,8 +25,8 @@ namespace PVPProtobuf
     }
   
     /// <summary>
-    /// lobby_id and room_id are both required, so a reply missing either fails to decode rather
-    /// than yielding defaults.
+    /// lobby_id and room_id are both required, but protobuf-net does not check that on decode: a
+    /// reply missing either yields its default, 0 or null.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Room_LeaveRoom_Response")]
     class Room_LeaveRoom_Response : global::ProtoBuf.IExtensible

@@ -1,8 +1,8 @@
 namespace PVPProtobuf
 {
   /// <summary>
-  /// Friend list entry. Fields 1 to 3 are required, so a message missing the id, name or online
-  /// flag fails to deserialize.
+  /// Friend list entry. Fields 1 to 3 are required, but a message missing the id, name or online
+  /// flag still deserializes, with that field at its default.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Friend")]
   internal class Friend : global::ProtoBuf.IExtensible

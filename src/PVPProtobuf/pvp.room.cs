@@ -2,7 +2,7 @@ namespace PVPProtobuf
 {
   /// <summary>
   /// Broadcast of a change to a room's custom data. Fields 1 to 3 are required, so a serializer
-  /// writes them every time and a reader rejects a message that lacks one of them.
+  /// writes them every time, but a reader does not reject a message that lacks one: it reads 0.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Room_UpdateRoomCustomData_Broadcast")]
   internal class Room_UpdateRoomCustomData_Broadcast : global::ProtoBuf.IExtensible
@@ -179,8 +179,8 @@ namespace PVPProtobuf
   }
 
   /// <summary>
-  /// Both fields are required, so a received instance always carries room_data_number and
-  /// room_data.
+  /// Both fields are required, but a received instance missing one is not rejected:
+  /// room_data_number then reads as 0 and room_data as null.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Room_CompleteBattle_Broadcast")]
   internal class Room_CompleteBattle_Broadcast : global::ProtoBuf.IExtensible

@@ -3,8 +3,8 @@ using ProtoBuf;
 namespace PVPProtobuf_Token
 {
   /// <summary>
-  /// The C# class name differs from the contract name. Peers and generated schemas see only the
-  /// contract name and the tag numbers.
+  /// Peers and generated schemas see only the contract name and the tag numbers, not the C# class
+  /// name.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Payment_CheckGooglePlayBilling_Request")]
   internal class Payment_CheckGooglePlayBilling_Request : global::ProtoBuf.IExtensible

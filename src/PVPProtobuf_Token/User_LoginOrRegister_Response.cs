@@ -27,7 +27,8 @@ namespace PVPProtobuf_Token
         private readonly List<string> _clear_keys = new List<string>();
         private string _app_guest_access_token;
         /// <summary>
-        /// Only server_time carries a default; every other reply field is required and arrives set.
+        /// Only server_time carries a default; every other reply field is required, though decoding
+        /// does not check that it arrived.
         /// </summary>
         private double _server_time = default(double);
         private IExtension extensionObject;
@@ -45,8 +46,8 @@ namespace PVPProtobuf_Token
             set { _player_id = value; }
         }
         /// <summary>
-        /// token and secret_key are required on the wire, so a reply that omits them does not
-        /// decode.
+        /// token and secret_key are required on the wire, but a reply that omits them still
+        /// decodes, with them null.
         /// </summary>
         [ProtoMember(2, IsRequired = true, Name = @"token", DataFormat = DataFormat.Default)]
         internal string token
